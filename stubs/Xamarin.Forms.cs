@@ -115,6 +115,12 @@ namespace Xamarin.Forms
         {
             return Android;
         }
+
+        // Where the phone would open the URI, it is written out.
+        public static void OpenUri(Uri uri)
+        {
+            Console.WriteLine(uri.AbsoluteUri);
+        }
     }
 
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Xamarin.Forms;
 using XLabs.Forms.Controls;
@@ -27,5 +29,15 @@ public class AppTests
         Tap();
         Assert.IsType<Page4>(navigation.CurrentPage);
         Assert.Equal("Frase Gerada", Views.OfType<ImageWithTouch>().Single().Text);
+    }
+
+    [Fact]
+    public void SendEmailsDrawing()
+    {
+        var output = new StringWriter();
+        Console.SetOut(output);
+        Tap();
+        Tap();
+        Assert.Contains("mailto:destinatario@mail.example?body=Frase%20Gerada", output.ToString());
     }
 }

@@ -1,11 +1,21 @@
+using System;
+using Xamarin.Forms;
+
+[assembly: Dependency(typeof(GeradorCantadas.IntentService))]
 namespace GeradorCantadas
 {
-    public class IntentService
+    public class IntentService : IIntentService
     {
        
         public IntentService()
         {
 
+        }
+
+        public bool Email(string mail, ImageWithTouch mBitmap)
+        {
+            Device.OpenUri(new Uri("mailto:" + mail + "?body=" + Uri.EscapeDataString(mBitmap.Text)));
+            return true;
         }
     }
 
